@@ -312,8 +312,8 @@ namespace PEIS {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.Inv_zyb_zzRowChanged != null)) {
-                    this.Inv_zyb_zzRowChanged(this, new v_zyb_zzRowChangeEvent(((v_zyb_zzRow)(e.Row)), e.Action));
+                if ((this.v_zyb_zzRowChanged != null)) {
+                    this.v_zyb_zzRowChanged(this, new v_zyb_zzRowChangeEvent(((v_zyb_zzRow)(e.Row)), e.Action));
                 }
             }
             
@@ -321,8 +321,8 @@ namespace PEIS {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.Inv_zyb_zzRowChanging != null)) {
-                    this.Inv_zyb_zzRowChanging(this, new v_zyb_zzRowChangeEvent(((v_zyb_zzRow)(e.Row)), e.Action));
+                if ((this.v_zyb_zzRowChanging != null)) {
+                    this.v_zyb_zzRowChanging(this, new v_zyb_zzRowChangeEvent(((v_zyb_zzRow)(e.Row)), e.Action));
                 }
             }
             
@@ -330,8 +330,8 @@ namespace PEIS {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.Inv_zyb_zzRowDeleted != null)) {
-                    this.Inv_zyb_zzRowDeleted(this, new v_zyb_zzRowChangeEvent(((v_zyb_zzRow)(e.Row)), e.Action));
+                if ((this.v_zyb_zzRowDeleted != null)) {
+                    this.v_zyb_zzRowDeleted(this, new v_zyb_zzRowChangeEvent(((v_zyb_zzRow)(e.Row)), e.Action));
                 }
             }
             
@@ -339,8 +339,8 @@ namespace PEIS {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.Inv_zyb_zzRowDeleting != null)) {
-                    this.Inv_zyb_zzRowDeleting(this, new v_zyb_zzRowChangeEvent(((v_zyb_zzRow)(e.Row)), e.Action));
+                if ((this.v_zyb_zzRowDeleting != null)) {
+                    this.v_zyb_zzRowDeleting(this, new v_zyb_zzRowChangeEvent(((v_zyb_zzRow)(e.Row)), e.Action));
                 }
             }
             
@@ -411,6 +411,55 @@ namespace PEIS {
                 }
                 xs.Add(dsSchema);
                 return type;
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void v_zyb_zzRowChangeEventHandler(object sender, v_zyb_zzRowChangeEvent e);
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class v_zyb_zzRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal v_zyb_zzRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class v_zyb_zzRowChangeEvent : global::System.EventArgs {
+            
+            private v_zyb_zzRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public v_zyb_zzRowChangeEvent(v_zyb_zzRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public v_zyb_zzRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
         
@@ -603,6 +652,133 @@ namespace PEIS {
                     return this.columnzdmc;
                 }
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitVars() {
+                this.columnid = base.Columns["id"];
+                this.columntjrq = base.Columns["tjrq"];
+                this.columntjbh = base.Columns["tjbh"];
+                this.columntjcs = base.Columns["tjcs"];
+                this.columndwmc = base.Columns["dwmc"];
+                this.columntjrs = base.Columns["tjrs"];
+                this.columnrs1 = base.Columns["rs1"];
+                this.columnrs2 = base.Columns["rs2"];
+                this.columnxm = base.Columns["xm"];
+                this.columnxb = base.Columns["xb"];
+                this.columnnl = base.Columns["nl"];
+                this.columngz = base.Columns["gz"];
+                this.columntjxm = base.Columns["tjxm"];
+                this.columnzdmc = base.Columns["zdmc"];
+                this.columnjy = base.Columns["jy"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitClass() {
+                this.columnid = new global::System.Data.DataColumn("id", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid);
+                this.columntjrq = new global::System.Data.DataColumn("tjrq", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntjrq);
+                this.columntjbh = new global::System.Data.DataColumn("tjbh", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntjbh);
+                this.columntjcs = new global::System.Data.DataColumn("tjcs", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntjcs);
+                this.columndwmc = new global::System.Data.DataColumn("dwmc", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndwmc);
+                this.columntjrs = new global::System.Data.DataColumn("tjrs", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntjrs);
+                this.columnrs1 = new global::System.Data.DataColumn("rs1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnrs1);
+                this.columnrs2 = new global::System.Data.DataColumn("rs2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnrs2);
+                this.columnxm = new global::System.Data.DataColumn("xm", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnxm);
+                this.columnxb = new global::System.Data.DataColumn("xb", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnxb);
+                this.columnnl = new global::System.Data.DataColumn("nl", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnl);
+                this.columngz = new global::System.Data.DataColumn("gz", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngz);
+                this.columntjxm = new global::System.Data.DataColumn("tjxm", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntjxm);
+                this.columnzdmc = new global::System.Data.DataColumn("zdmc", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnzdmc);
+                this.columnjy = new global::System.Data.DataColumn("jy", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnjy);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                PEISDataSet ds = new PEISDataSet();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "pro_bb_zybhzDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
         }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void pro_bb_zybhzRowChangeEventHandler(object sender, global::System.Data.DataRowChangeEventArgs e);
     }
 }

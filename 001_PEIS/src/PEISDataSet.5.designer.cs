@@ -10,6 +10,15 @@ namespace PEIS
         //     Represents strongly named DataRow class.
         public partial class Pro_zybtj_bgRow : System.Data.DataRow
         {
+            private Pro_zybtj_bgDataTable tablePro_zybtj_bg;
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal Pro_zybtj_bgRow(System.Data.DataRowBuilder rb) :
+                base(rb)
+            {
+                this.tablePro_zybtj_bg = ((Pro_zybtj_bgDataTable)(this.Table));
+            }
             // Summary:
             //     Gets or sets the value of the 晶体 column. Value.
             //

@@ -19,6 +19,273 @@ namespace PEIS {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class TJ_ZYB_ZZDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
+            private global::System.Data.DataColumn columnTJBH;
+            
+            private global::System.Data.DataColumn columnTJCS;
+            
+            private global::System.Data.DataColumn columnJCRQ;
+            
+            private global::System.Data.DataColumn columnZZ01_;
+            
+            private global::System.Data.DataColumn columnZZ02_;
+            
+            private global::System.Data.DataColumn columnZZ03_;
+            
+            private global::System.Data.DataColumn columnZZ04_;
+            
+            private global::System.Data.DataColumn columnZZ05_;
+            
+            private global::System.Data.DataColumn columnZZ06_;
+            
+            private global::System.Data.DataColumn columnZZ07_;
+            
+            private global::System.Data.DataColumn columnZZ08_;
+            
+            private global::System.Data.DataColumn columnZZ09_;
+            
+            private global::System.Data.DataColumn columnZZ10_;
+            
+            private global::System.Data.DataColumn columnZZ11_;
+            
+            private global::System.Data.DataColumn columnZZ12_;
+            
+            private global::System.Data.DataColumn columnZZ13_;
+            
+            private global::System.Data.DataColumn columnZZ14_;
+            
+            private global::System.Data.DataColumn columnZZ15_;
+            
+            private global::System.Data.DataColumn columnZZ16_;
+            
+            private global::System.Data.DataColumn columnZZ17_;
+            
+            private global::System.Data.DataColumn columnZZ18_;
+            
+            private global::System.Data.DataColumn columnZZ19_;
+            
+            private global::System.Data.DataColumn columnZZ20_;
+            
+            private global::System.Data.DataColumn columnZZ21_;
+            
+            private global::System.Data.DataColumn columnZZ22_;
+            
+            private global::System.Data.DataColumn columnZZ23_;
+            
+            private global::System.Data.DataColumn columnZZ24_;
+            
+            private global::System.Data.DataColumn columnZZ25_;
+            
+            private global::System.Data.DataColumn columnZZ26_;
+            
+            private global::System.Data.DataColumn columnZZ27_;
+            
+            private global::System.Data.DataColumn columnZZ28_;
+            
+            private global::System.Data.DataColumn columnZZ29_;
+            
+            private global::System.Data.DataColumn columnZZ30_;
+            
+            private global::System.Data.DataColumn columnZZ31_;
+            
+            private global::System.Data.DataColumn columnZZ32_;
+            
+            private global::System.Data.DataColumn columnZZ33_;
+            
+            private global::System.Data.DataColumn columnZZ34_;
+            
+            private global::System.Data.DataColumn columnZZ35_;
+            
+            private global::System.Data.DataColumn columnZZ36_;
+            
+            private global::System.Data.DataColumn columnZZ37_;
+            
+            private global::System.Data.DataColumn columnZZ38_;
+            
+            private global::System.Data.DataColumn columnZZ39_;
+            
+            private global::System.Data.DataColumn columnZZ40_;
+            
+            private global::System.Data.DataColumn columnZZ41_;
+            
+            private global::System.Data.DataColumn columnZZ42_;
+            
+            private global::System.Data.DataColumn columnZZ43_;
+            
+            private global::System.Data.DataColumn columnZZ44_;
+            
+            private global::System.Data.DataColumn columnZZ45_;
+            
+            private global::System.Data.DataColumn columnZZ46_;
+            
+            private global::System.Data.DataColumn columnZZ47_;
+            
+            private global::System.Data.DataColumn columnZZ48_;
+            
+            private global::System.Data.DataColumn columnZZ49_;
+            
+            private global::System.Data.DataColumn columnZZ50_;
+            
+            private global::System.Data.DataColumn columnZZ51_;
+            
+            private global::System.Data.DataColumn columnZZ52_;
+            
+            private global::System.Data.DataColumn columnZZ53_;
+            
+            private global::System.Data.DataColumn columnZZ54_;
+            
+            private global::System.Data.DataColumn columnZZ55_;
+            
+            private global::System.Data.DataColumn columnZZ56_;
+            
+            private global::System.Data.DataColumn columnZZ57_;
+            
+            private global::System.Data.DataColumn columnZZ58_;
+            
+            private global::System.Data.DataColumn columnZZ59_;
+            
+            private global::System.Data.DataColumn columnZZ60_;
+            
+            private global::System.Data.DataColumn columnZZ61_;
+            
+            private global::System.Data.DataColumn columnZZ62_;
+            
+            private global::System.Data.DataColumn columnZZ63_;
+            
+            private global::System.Data.DataColumn columnZZ64_;
+            
+            private global::System.Data.DataColumn columnZZ65_;
+            
+            private global::System.Data.DataColumn columnZZ66_;
+            
+            private global::System.Data.DataColumn columnZZ67_;
+            
+            private global::System.Data.DataColumn columnMC65;
+            
+            private global::System.Data.DataColumn columnMC66;
+            
+            private global::System.Data.DataColumn columnMC67;
+            
+            private global::System.Data.DataColumn columnJCYS;
+            
+            public event TJ_ZYB_ZZRowChangeEventHandler TJ_ZYB_ZZRowChanging;
+            
+            public event TJ_ZYB_ZZRowChangeEventHandler TJ_ZYB_ZZRowChanged;
+            
+            public event TJ_ZYB_ZZRowChangeEventHandler TJ_ZYB_ZZRowDeleting;
+            
+            public event TJ_ZYB_ZZRowChangeEventHandler TJ_ZYB_ZZRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public TJ_ZYB_ZZDataTable() {
+                this.TableName = "TJ_ZYB_ZZ";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal TJ_ZYB_ZZDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitVars() {
+                this.columnTJBH = base.Columns["TJBH"];
+                this.columnTJCS = base.Columns["TJCS"];
+                this.columnJCRQ = base.Columns["JCRQ"];
+                this.columnZZ01_ = base.Columns["ZZ01 "];
+                this.columnZZ02_ = base.Columns["ZZ02 "];
+                this.columnZZ03_ = base.Columns["ZZ03 "];
+                this.columnZZ04_ = base.Columns["ZZ04 "];
+                this.columnZZ05_ = base.Columns["ZZ05 "];
+                this.columnZZ06_ = base.Columns["ZZ06 "];
+                this.columnZZ07_ = base.Columns["ZZ07 "];
+                this.columnZZ08_ = base.Columns["ZZ08 "];
+                this.columnZZ09_ = base.Columns["ZZ09 "];
+                this.columnZZ10_ = base.Columns["ZZ10 "];
+                this.columnZZ11_ = base.Columns["ZZ11 "];
+                this.columnZZ12_ = base.Columns["ZZ12 "];
+                this.columnZZ13_ = base.Columns["ZZ13 "];
+                this.columnZZ14_ = base.Columns["ZZ14 "];
+                this.columnZZ15_ = base.Columns["ZZ15 "];
+                this.columnZZ16_ = base.Columns["ZZ16 "];
+                this.columnZZ17_ = base.Columns["ZZ17 "];
+                this.columnZZ18_ = base.Columns["ZZ18 "];
+                this.columnZZ19_ = base.Columns["ZZ19 "];
+                this.columnZZ20_ = base.Columns["ZZ20 "];
+                this.columnZZ21_ = base.Columns["ZZ21 "];
+                this.columnZZ22_ = base.Columns["ZZ22 "];
+                this.columnZZ23_ = base.Columns["ZZ23 "];
+                this.columnZZ24_ = base.Columns["ZZ24 "];
+                this.columnZZ25_ = base.Columns["ZZ25 "];
+                this.columnZZ26_ = base.Columns["ZZ26 "];
+                this.columnZZ27_ = base.Columns["ZZ27 "];
+                this.columnZZ28_ = base.Columns["ZZ28 "];
+                this.columnZZ29_ = base.Columns["ZZ29 "];
+                this.columnZZ30_ = base.Columns["ZZ30 "];
+                this.columnZZ31_ = base.Columns["ZZ31 "];
+                this.columnZZ32_ = base.Columns["ZZ32 "];
+                this.columnZZ33_ = base.Columns["ZZ33 "];
+                this.columnZZ34_ = base.Columns["ZZ34 "];
+                this.columnZZ35_ = base.Columns["ZZ35 "];
+                this.columnZZ36_ = base.Columns["ZZ36 "];
+                this.columnZZ37_ = base.Columns["ZZ37 "];
+                this.columnZZ38_ = base.Columns["ZZ38 "];
+                this.columnZZ39_ = base.Columns["ZZ39 "];
+                this.columnZZ40_ = base.Columns["ZZ40 "];
+                this.columnZZ41_ = base.Columns["ZZ41 "];
+                this.columnZZ42_ = base.Columns["ZZ42 "];
+                this.columnZZ43_ = base.Columns["ZZ43 "];
+                this.columnZZ44_ = base.Columns["ZZ44 "];
+                this.columnZZ45_ = base.Columns["ZZ45 "];
+                this.columnZZ46_ = base.Columns["ZZ46 "];
+                this.columnZZ47_ = base.Columns["ZZ47 "];
+                this.columnZZ48_ = base.Columns["ZZ48 "];
+                this.columnZZ49_ = base.Columns["ZZ49 "];
+                this.columnZZ50_ = base.Columns["ZZ50 "];
+                this.columnZZ51_ = base.Columns["ZZ51 "];
+                this.columnZZ52_ = base.Columns["ZZ52 "];
+                this.columnZZ53_ = base.Columns["ZZ53 "];
+                this.columnZZ54_ = base.Columns["ZZ54 "];
+                this.columnZZ55_ = base.Columns["ZZ55 "];
+                this.columnZZ56_ = base.Columns["ZZ56 "];
+                this.columnZZ57_ = base.Columns["ZZ57 "];
+                this.columnZZ58_ = base.Columns["ZZ58 "];
+                this.columnZZ59_ = base.Columns["ZZ59 "];
+                this.columnZZ60_ = base.Columns["ZZ60 "];
+                this.columnZZ61_ = base.Columns["ZZ61 "];
+                this.columnZZ62_ = base.Columns["ZZ62 "];
+                this.columnZZ63_ = base.Columns["ZZ63 "];
+                this.columnZZ64_ = base.Columns["ZZ64 "];
+                this.columnZZ65_ = base.Columns["ZZ65 "];
+                this.columnZZ66_ = base.Columns["ZZ66 "];
+                this.columnZZ67_ = base.Columns["ZZ67 "];
+                this.columnMC65 = base.Columns["MC65"];
+                this.columnMC66 = base.Columns["MC66"];
+                this.columnMC67 = base.Columns["MC67"];
+                this.columnJCYS = base.Columns["JCYS"];
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             private void InitClass() {
@@ -373,6 +640,55 @@ namespace PEIS {
             }
         }
         
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void TJ_ZYB_ZZRowChangeEventHandler(object sender, TJ_ZYB_ZZRowChangeEvent e);
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class TJ_ZYB_ZZRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal TJ_ZYB_ZZRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class TJ_ZYB_ZZRowChangeEvent : global::System.EventArgs {
+            
+            private TJ_ZYB_ZZRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public TJ_ZYB_ZZRowChangeEvent(TJ_ZYB_ZZRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public TJ_ZYB_ZZRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
@@ -627,6 +943,12 @@ namespace PEIS {
                 get {
                     return this.columnsix;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
             }
         }
     }
