@@ -1,5 +1,141 @@
 namespace PEIS.PEISDataSetTableAdapters {
     public partial class TJ_ZYB_ZZTableAdapter : global::System.ComponentModel.Component {
+        
+        private global::Npgsql.NpgsqlDataAdapter _adapter;
+        
+        private global::Npgsql.NpgsqlConnection _connection;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private global::Npgsql.NpgsqlDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        internal global::Npgsql.NpgsqlConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitAdapter() {
+            this._adapter = new global::Npgsql.NpgsqlDataAdapter();
+            this._adapter.InsertCommand = new global::Npgsql.NpgsqlCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO \"TJ_ZYB_ZZ\" (\"TJBH\", \"TJCS\", \"JCRQ\", \"ZZ01 \", \"ZZ02 \", " + 
+                    "\"ZZ03 \", \"ZZ04 \", \"ZZ05 \", \"ZZ06 \", \"ZZ07 \", \"ZZ08 \", \"ZZ09 \", " + 
+                    "\"ZZ10 \", \"ZZ11 \", \"ZZ12 \", \"ZZ13 \", \"ZZ14 \", \"ZZ15 \", \"ZZ16 \", " + 
+                    "\"ZZ17 \", \"ZZ18 \", \"ZZ19 \", \"ZZ20 \", \"ZZ21 \", \"ZZ22 \", \"ZZ23 \", " + 
+                    "\"ZZ24 \", \"ZZ25 \", \"ZZ26 \", \"ZZ27 \", \"ZZ28 \", \"ZZ29 \", \"ZZ30 \", " + 
+                    "\"ZZ31 \", \"ZZ32 \", \"ZZ33 \", \"ZZ34 \", \"ZZ35 \", \"ZZ36 \", \"ZZ37 \", " + 
+                    "\"ZZ38 \", \"ZZ39 \", \"ZZ40 \", \"ZZ41 \", \"ZZ42 \", \"ZZ43 \", \"ZZ44 \", " + 
+                    "\"ZZ45 \", \"ZZ46 \", \"ZZ47 \", \"ZZ48 \", \"ZZ49 \", \"ZZ50 \", \"ZZ51 \", " + 
+                    "\"ZZ52 \", \"ZZ53 \", \"ZZ54 \", \"ZZ55 \", \"ZZ56 \", \"ZZ57 \", \"ZZ58 \", " + 
+                    "\"ZZ59 \", \"ZZ60 \", \"ZZ61 \", \"ZZ62 \", \"ZZ63 \", \"ZZ64 \", \"ZZ65 \", " + 
+                    "\"ZZ66 \", \"ZZ67 \", \"MC65\", \"MC66\", \"MC67\", \"JCYS\") VALUES (@TJBH, " + 
+                    "@TJCS, @JCRQ, @ZZ01_, @ZZ02_, @ZZ03_, @ZZ04_, @ZZ05_, @ZZ06_, @ZZ07_, @ZZ08_, " + 
+                    "@ZZ09_, @ZZ10_, @ZZ11_, @ZZ12_, @ZZ13_, @ZZ14_, @ZZ15_, @ZZ16_, @ZZ17_, @ZZ18_, " + 
+                    "@ZZ19_, @ZZ20_, @ZZ21_, @ZZ22_, @ZZ23_, @ZZ24_, @ZZ25_, @ZZ26_, @ZZ27_, @ZZ28_, " + 
+                    "@ZZ29_, @ZZ30_, @ZZ31_, @ZZ32_, @ZZ33_, @ZZ34_, @ZZ35_, @ZZ36_, @ZZ37_, @ZZ38_, " + 
+                    "@ZZ39_, @ZZ40_, @ZZ41_, @ZZ42_, @ZZ43_, @ZZ44_, @ZZ45_, @ZZ46_, @ZZ47_, @ZZ48_, " + 
+                    "@ZZ49_, @ZZ50_, @ZZ51_, @ZZ52_, @ZZ53_, @ZZ54_, @ZZ55_, @ZZ56_, @ZZ57_, @ZZ58_, " + 
+                    "@ZZ59_, @ZZ60_, @ZZ61_, @ZZ62_, @ZZ63_, @ZZ64_, @ZZ65_, @ZZ66_, @ZZ67_, @MC65, " + 
+                    "@MC66, @MC67, @JCYS)";
+            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@TJBH", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "TJBH"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@TJCS", global::NpgsqlTypes.NpgsqlDbType.Integer, 0, "TJCS"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@JCRQ", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "JCRQ"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ01_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ01 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ02_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ02 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ03_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ03 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ04_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ04 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ05_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ05 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ06_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ06 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ07_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ07 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ08_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ08 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ09_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ09 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ10_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ10 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ11_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ11 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ12_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ12 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ13_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ13 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ14_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ14 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ15_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ15 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ16_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ16 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ17_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ17 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ18_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ18 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ19_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ19 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ20_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ20 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ21_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ21 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ22_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ22 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ23_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ23 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ24_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ24 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ25_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ25 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ26_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ26 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ27_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ27 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ28_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ28 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ29_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ29 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ30_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ30 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ31_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ31 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ32_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ32 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ33_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ33 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ34_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ34 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ35_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ35 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ36_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ36 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ37_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ37 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ38_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ38 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ39_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ39 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ40_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ40 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ41_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ41 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ42_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ42 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ43_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ43 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ44_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ44 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ45_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ45 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ46_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ46 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ47_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ47 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ48_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ48 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ49_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ49 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ50_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ50 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ51_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ51 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ52_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ52 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ53_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ53 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ54_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ54 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ55_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ55 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ56_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ56 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ57_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ57 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ58_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ58 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ59_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ59 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ60_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ60 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ61_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ61 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ62_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ62 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ63_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ63 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ64_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ64 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ65_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ65 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ66_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ66 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZZ67_", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "ZZ67 "));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@MC65", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "MC65"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@MC66", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "MC66"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@MC67", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "MC67"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@JCYS", global::NpgsqlTypes.NpgsqlDbType.Varchar, 0, "JCYS"));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitConnection() {
+            this._connection = new global::Npgsql.NpgsqlConnection();
+            this._connection.ConnectionString = global::PEIS.Properties.Settings.Default.PEISConnectionString;
+        }
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
