@@ -41,6 +41,11 @@ public class PEISDataSetTests
             Assert.IsType(p.PropertyType, clone.Tables[p.Name]);
             Assert.Same(clone.Tables[p.Name], p.GetValue(clone));
             Assert.Equal(ds.Tables[p.Name].Columns.Count, clone.Tables[p.Name].Columns.Count);
+            var tableClone = ((DataTable)p.GetValue(ds)).Clone();
+            foreach (var c in p.PropertyType.GetProperties().Where(c => c.PropertyType == typeof(DataColumn)))
+            {
+                Assert.Same(tableClone, ((DataColumn)c.GetValue(tableClone)).Table);
+            }
         }
         Assert.Equal(74, clone.TJ_ZYB_ZZ.Columns.Count);
     }
@@ -126,6 +131,10 @@ public class PEISDataSetTests
         Assert.Equal("未见异常", row["B超-肝"]);
         var e = Assert.Throws<StrongTypingException>(() => row.眼底);
         Assert.Equal("表“Pro_zybtj_bg”中列“眼底”的值为 DBNull。", e.Message);
+        row["tjbh"] = "20261201001";
+        row["tjcs"] = 1;
+        row.Table.Rows.Add(row);
+        Assert.Equal("透明", ((PEISDataSet.Pro_zybtj_bgRow)row.Table.Copy().Rows[0]).晶体);
     }
 
     // P5

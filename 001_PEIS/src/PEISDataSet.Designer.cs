@@ -950,6 +950,14 @@ namespace PEIS {
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                v_zyb_zzDataTable cln = ((v_zyb_zzDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
         }
     }
 }
