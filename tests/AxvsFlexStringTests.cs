@@ -11,7 +11,7 @@ public class AxvsFlexStringTests
         Assert.Contains(member, e.ToString());
     }
 
-    // A1: before the ActiveX control exists, every member answers with the wrapper's own guard.
+    // Before the ActiveX control exists, every member answers with the wrapper's own guard.
     [Fact]
     public void MembersOfAnInitialisedWrapperThrowTheGuardNamingThemselves()
     {

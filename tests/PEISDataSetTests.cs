@@ -26,7 +26,6 @@ public class PEISDataSetTests
         return row;
     }
 
-    // P1
     [Fact]
     public void NewDataSetHoldsItsTypedTablesAndCloneKeepsThem()
     {
@@ -50,7 +49,6 @@ public class PEISDataSetTests
         Assert.Equal(74, clone.TJ_ZYB_ZZ.Columns.Count);
     }
 
-    // P2
     [Fact]
     public void SymptomRowsAreAddedAndRemovedAndSubscribersHearEachChange()
     {
@@ -91,7 +89,6 @@ public class PEISDataSetTests
         Assert.Equal(2, table.Rows.Count);
     }
 
-    // P3
     [Fact]
     public void SymptomViewRaisesItsRowEventsAndKeepsItsKey()
     {
@@ -118,7 +115,6 @@ public class PEISDataSetTests
         Assert.Empty(table.Rows);
     }
 
-    // P4
     [Fact]
     public void ReportRowTypedPropertiesReadBackWhatWasSetAndRefuseUnsetValues()
     {
@@ -137,7 +133,6 @@ public class PEISDataSetTests
         Assert.Equal("透明", ((PEISDataSet.Pro_zybtj_bgRow)row.Table.Copy().Rows[0]).晶体);
     }
 
-    // P5
     [Fact]
     public void SummaryAndExposureTablesHoldTheirColumnsAndTakeRows()
     {
@@ -164,7 +159,6 @@ public class PEISDataSetTests
         Assert.Equal(new[] { "Changed Add", "Deleted Delete" }, heard);
     }
 
-    // P6
     [Fact]
     public void XmlSerializerWritesAndReadsBackAFilledDataSet()
     {

@@ -64,7 +64,6 @@ public class TJ_ZYB_ZZTableAdapterTests : IDisposable
         Remove();
     }
 
-    // P7
     [Fact]
     public void InsertWritesEachRecordWithExactlyTheValuesGiven()
     {
