@@ -1,7 +1,5 @@
 namespace PEIS
 {
-    using System;
-
     // Summary:
     //     Represents a strongly typed in-memory cache of data.
     public partial class PEISDataSet : System.Data.DataSet
